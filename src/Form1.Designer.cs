@@ -857,6 +857,7 @@ namespace Demo1_CSharp
             this.Controls.Add(this.Btn_TotalModules);
             this.Name = "Form1";
             this.Text = "Form1";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
 

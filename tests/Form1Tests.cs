@@ -132,4 +132,13 @@ public class Form1Tests : IDisposable
         Assert.Equal("Step 7 error!!", Click("Btn_ConfigPoll", "TBox_ConfigPoll"));
     }
 
+    [Fact]
+    public void ClosingTheFormClosesTheBoard()
+    {
+        Activate();
+        form.Close();
+        form = new Form1();
+        form.Show();
+        Assert.StartsWith("Error(", Click("Btn_GetMasterID", "TBox_GetMasterID"));
+    }
 }
