@@ -98,7 +98,7 @@ namespace Demo1_CSharp
             }
 
             Ret = DNM100.DNM100_GetFirmwareVersion(ActiveBoardNo);
-            TBox_FirmwareVer.Text = string.Format("Ver: {0:X}.{1:X}", (Ret >> 8) & 1, (Ret) & 0xEFF);
+            TBox_FirmwareVer.Text = string.Format("Ver: {0:X}.{1:X}", (Ret >> 8) & 0xFF, (Ret) & 0xFF);
         }
 
         private void Btn_ActiveModule_Click(object sender, EventArgs e)
@@ -321,8 +321,16 @@ namespace Demo1_CSharp
             DesMACId = (byte)ComBox_DebugDevice.SelectedIndex;
             // The lengths come from the text boxes rather than the fields, so values edited by
             // hand in step 7 are what gets configured.
-            S_Input = ushort.Parse(TBox_PollInput.Text);
-            S_Output = ushort.Parse(TBox_PollOutput.Text);
+            try
+            {
+                S_Input = ushort.Parse(TBox_PollInput.Text);
+                S_Output = ushort.Parse(TBox_PollOutput.Text);
+            }
+            catch (Exception fe) when (fe is FormatException || fe is OverflowException)
+            {
+                MessageBox.Show(fe.Message);
+                return;
+            }
 
             // The connection type 1 here must match the Type 1 used in Get Poll Info and the 1
             // passed to ReadInputData.
