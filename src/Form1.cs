@@ -175,8 +175,8 @@ namespace Demo1_CSharp
             // The list order 0: 125k, 1: 250k, 2: 500k makes the index equal to the code that Get
             // Baud Rate decodes. The hint says a firmware reset is needed for the change to take
             // effect.
-            byte delta = (byte)ComBox_SetBaudRate.SelectedIndex;
-            Ret = DNM100.DNM100_SetBaudRate(ActiveBoardNo, delta);
+            byte BaudRate = (byte)ComBox_SetBaudRate.SelectedIndex;
+            Ret = DNM100.DNM100_SetBaudRate(ActiveBoardNo, BaudRate);
             if (Ret == DNM100.DNMXS_NoError) Str = "Return : OK!!";
             else Str = string.Format("Return : Error! {0}", Ret);
             TBox_SetBaudRate.Text = Str;
@@ -191,9 +191,9 @@ namespace Demo1_CSharp
             }
 
             // The list runs 00 to 63 in order, so the selected index is the MAC ID itself.
-            byte delta = (byte)ComBox_SetMasterID.SelectedIndex;
+            byte MasterMACID = (byte)ComBox_SetMasterID.SelectedIndex;
 
-            Ret = DNM100.DNM100_SetMasterMACID(ActiveBoardNo, delta);
+            Ret = DNM100.DNM100_SetMasterMACID(ActiveBoardNo, MasterMACID);
             if (Ret == DNM100.DNMXS_NoError) Str = "Return : OK!!";
             else Str = string.Format("Return : Error! {0}", Ret);
             TBox_SetMasterID.Text = Str;
@@ -248,7 +248,7 @@ namespace Demo1_CSharp
 
         private void Btn_AddDevice_Click(object sender, EventArgs e)
         {
-            byte DesMACID;
+            byte DesMACId;
 
             if (ActiveBoardNo == 255)
             {
@@ -256,10 +256,10 @@ namespace Demo1_CSharp
                 return;
             }
 
-            DesMACID = (byte)ComBox_DebugDevice.SelectedIndex;
+            DesMACId = (byte)ComBox_DebugDevice.SelectedIndex;
 
             Ret = DNM100.DNM100_AddDevice(ActiveBoardNo,
-                DesMACID,
+                DesMACId,
                 1000);
 
             if (Ret == DNM100.DNMXS_NoError) Str = "Return : OK!!";
