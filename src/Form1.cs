@@ -58,7 +58,7 @@ namespace Demo1_CSharp
             Ret = DNM100.DNM100_GetDLLVersion();
             // The high byte (low nibble only) is the major part and the low byte the minor part,
             // in hex. For example, 0x0102 is shown as "1.2".
-            TBox_DLLVer.Text = string.Format("DLL Ver: {0:X}.{1:X}", (Ret >> 8) & 0xF, (Ret) & 0xFF);
+            TBox_DLLVer.Text = string.Format("DLL Ver: {0:X}.{1:X}", (Ret >> 8) & 0xF, Ret & 0xFF);
         }
 
         private void Btn_GetBaudRate_Click(object sender, EventArgs e)
@@ -98,14 +98,14 @@ namespace Demo1_CSharp
             }
 
             Ret = DNM100.DNM100_GetFirmwareVersion(ActiveBoardNo);
-            TBox_FirmwareVer.Text = string.Format("Ver: {0:X}.{1:X}", (Ret >> 8) & 0xFF, (Ret) & 0xFF);
+            TBox_FirmwareVer.Text = string.Format("Ver: {0:X}.{1:X}", (Ret >> 8) & 0xFF, Ret & 0xFF);
         }
 
         private void Btn_ActiveModule_Click(object sender, EventArgs e)
         {
             if (ComBox_ModuleID.SelectedIndex < 0)
             {
-                TBox_ActiveModule.Text = string.Format("Please Select a Module ID");
+                TBox_ActiveModule.Text = "Please Select a Module ID";
                 return;
             }
 
@@ -226,7 +226,7 @@ namespace Demo1_CSharp
             {
                 if (i++ > 40)
                 {
-                    Str = string.Format("Return : Device Not Found!", Ret);
+                    Str = "Return : Device Not Found!";
                     TBox_DebugDevice.Text = Str;
                     return;
                 }
@@ -286,8 +286,8 @@ namespace Demo1_CSharp
             {
                 if (this.Type[i] == 1)
                 {
-                    PInput = (ushort)(this.DeviceInputLen[i]);
-                    POutput = (ushort)(this.DeviceOutputLen[i]);
+                    PInput = this.DeviceInputLen[i];
+                    POutput = this.DeviceOutputLen[i];
                 }
             }
             if (POutput != 0 || PInput != 0) Str = "Return : OK!!";
